@@ -68,14 +68,14 @@ static class Program {
 		return true;
 	}
 
-	/// <summary>Runs frames until no Invoke is pending.</summary>
+	/// <summary>Runs frames until no Invoke is pending, and one more so that Update shows what the last one did.</summary>
 	static bool Play () {
 		do {
 			if (!Frame ()) {
 				return false;
 			}
 		} while (Engine.pending > 0);
-		return true;
+		return Frame ();
 	}
 
 	static bool Act (string line) {
