@@ -4,15 +4,9 @@ using Xunit;
 public class ChoseLBGmTests : SceneTests {
 	[Fact]
 	public void ButtonsOpenTheLeaderboardsAndBackTheMenu () {
-		Load<ChoseLBGm> ().ClassicGame ();
-		Engine.Frame (0.1f);
-		Assert.Equal ("LeaderBoard", Engine.scene);
-		Load<ChoseLBGm> ().Hardcore ();
-		Engine.Frame (0.1f);
-		Assert.Equal ("HardcoreLeaderboard", Engine.scene);
+		Loads ("LeaderBoard", () => Load<ChoseLBGm> ().ClassicGame ());
+		Loads ("HardcoreLeaderboard", () => Load<ChoseLBGm> ().Hardcore ());
 		Application.platform = RuntimePlatform.Android;
-		Load<ChoseLBGm> ();
-		Back ();
-		Assert.Equal ("Menu", Engine.scene);
+		Loads ("Menu", () => { Load<ChoseLBGm> (); Back (); });
 	}
 }

@@ -31,23 +31,15 @@ public class EndScreenTests : SceneTests {
 
 	[Fact]
 	public void DeadButtonsLeaveForMenuAndReport () {
-		Load<Dead> ().OK ();
-		Engine.Frame (0.1f);
-		Assert.Equal ("Menu", Engine.scene);
-		Load<Dead> ().Error ();
-		Engine.Frame (0.1f);
-		Assert.Equal ("Report", Engine.scene);
+		Loads ("Menu", () => Load<Dead> ().OK ());
+		Loads ("Report", () => Load<Dead> ().Error ());
 		Application.platform = RuntimePlatform.Android;
-		Load<Dead> ();
-		Back ();
-		Assert.Equal ("Menu", Engine.scene);
+		Loads ("Menu", () => { Load<Dead> (); Back (); });
 	}
 
 	[Fact]
 	public void BackActsOnAndroidOnly () {
-		Load<Dead> ();
-		Back ();
-		Assert.Equal ("Dead", Engine.scene);
+		Loads ("Dead", () => { Load<Dead> (); Back (); });
 	}
 
 	[Fact]
@@ -81,15 +73,9 @@ public class EndScreenTests : SceneTests {
 		Assert.False (dead.namePanel.activeSelf);
 		Assert.Equal ("Bo", PlayerPrefs.GetString ("Name"));
 
-		dead.OK ();
-		Engine.Frame (0.1f);
-		Assert.Equal ("Menu", Engine.scene);
-		Load<DeadHardcore> ().Error ();
-		Engine.Frame (0.1f);
-		Assert.Equal ("Report", Engine.scene);
+		Loads ("Menu", dead.OK);
+		Loads ("Report", () => Load<DeadHardcore> ().Error ());
 		Application.platform = RuntimePlatform.Android;
-		Load<DeadHardcore> ();
-		Back ();
-		Assert.Equal ("Menu", Engine.scene);
+		Loads ("Menu", () => { Load<DeadHardcore> (); Back (); });
 	}
 }

@@ -165,15 +165,11 @@ public class GameControllerTests : SceneTests {
 
 	[Fact]
 	public void MenuLeavesWithoutSavingAndBackGoesToChooseGame () {
-		Load<GameController> ().Menu ();
-		Engine.Frame (0.1f);
-		Assert.Equal ("Menu", Engine.scene);
+		Loads ("Menu", () => Load<GameController> ().Menu ());
 		Assert.Equal (-1, PlayerPrefs.GetInt ("MoneyAll", -1));
 
 		Application.platform = RuntimePlatform.Android;
-		Load<GameController> ();
-		Back ();
-		Assert.Equal ("ChooseGame", Engine.scene);
+		Loads ("ChooseGame", () => { Load<GameController> (); Back (); });
 	}
 
 	static Text[] Answers (GameController game) {

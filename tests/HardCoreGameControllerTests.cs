@@ -76,13 +76,9 @@ public class HardCoreGameControllerTests : SceneTests {
 
 	[Fact]
 	public void MenuLeavesAndBackGoesToChooseGame () {
-		Load<HardCoreGameController> ().Menu ();
-		Engine.Frame (0.1f);
-		Assert.Equal ("Menu", Engine.scene);
+		Loads ("Menu", () => Load<HardCoreGameController> ().Menu ());
 
 		Application.platform = RuntimePlatform.Android;
-		Load<HardCoreGameController> ();
-		Back ();
-		Assert.Equal ("ChooseGame", Engine.scene);
+		Loads ("ChooseGame", () => { Load<HardCoreGameController> (); Back (); });
 	}
 }

@@ -36,10 +36,17 @@ public abstract class SceneTests : IDisposable {
 		}
 	}
 
-	protected static void Back () {
-		Input.held = KeyCode.Escape;
+	/// <summary>Runs the action and one frame, then checks which scene is loaded.</summary>
+	protected static void Loads (string scene, Action action) {
+		action ();
 		Engine.Frame (0.1f);
 		Input.held = KeyCode.None;
+		Assert.Equal (scene, Engine.scene);
+	}
+
+	/// <summary>Holds the back key, which Android reports as Escape, for the next frame.</summary>
+	protected static void Back () {
+		Input.held = KeyCode.Escape;
 	}
 
 	/// <summary>The number of the Answer button that holds the right text.</summary>
