@@ -771,7 +771,7 @@ public class GameController : MonoBehaviour {
 		a2 [25] = "8";
 		a3 [25] = "1";
 		a4 [25] = "4";
-		ta [25] = 3;
+		ta [25] = 4;
 		q [26] = "Which artist released the 'I Believe i Can Fly' theme song for the film 'Space Jam'/.";
 		a1 [26] = "Whitney Houston";
 		a2 [26] = "R. Kelly";
@@ -976,7 +976,7 @@ public class GameController : MonoBehaviour {
 		a4[5] = "Staircase"; 
 		ta[5] = 2;
 		q[6] = "How much is 34% of 150?";
-		a1[6] = "52.5"; 
+		a1[6] = "51"; 
 		a2[6] = "42.5"; 
 		a3[6] = "75"; 
 		a4[6] = "50"; 
@@ -1085,7 +1085,7 @@ public class GameController : MonoBehaviour {
 		a2[6] = "Tolstoy"; 
 		a3[6] = "Dostoevsky"; 
 		a4[6] = "Tolkein"; 
-		ta[6] = 3;
+		ta[6] = 2;
 		q[7] = "Who was the ancient Greek sun god?";
 		a1[7] = "Zeus"; 
 		a2[7] = "Apollo"; 

@@ -65,6 +65,13 @@ public class GameControllerTests : SceneTests {
 	}
 
 	[Fact]
+	public void TheKeyMarksTheRightAnswer () {
+		Assert.Equal ("4", RightAnswerTo ("How much is 2 * 2 / 2 * 2", () => AtLevel (1)));
+		Assert.Equal ("51", RightAnswerTo ("How much is 34% of 150?", () => AtLevel (3)));
+		Assert.Equal ("Tolstoy", RightAnswerTo ("Who wrote 'War and Peace'?", () => AtLevel (4)));
+	}
+
+	[Fact]
 	public void OnlyTheFirstClickOfAQuestionCounts () {
 		GameController game = Load<GameController> ();
 		int right = Right (game), wrong = Wrong (game);
@@ -170,6 +177,16 @@ public class GameControllerTests : SceneTests {
 
 		Application.platform = RuntimePlatform.Android;
 		Loads ("ChooseGame", () => { Load<GameController> (); Back (); });
+	}
+
+	/// <summary>A new game, played with right answers up to that level.</summary>
+	static GameController AtLevel (int level) {
+		GameController game = Load<GameController> ();
+		for (int answered = 1; answered < level; answered++) {
+			Click (game, Right (game));
+			Wait (2.1);
+		}
+		return game;
 	}
 
 	static Text[] Answers (GameController game) {

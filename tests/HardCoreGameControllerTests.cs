@@ -46,6 +46,13 @@ public class HardCoreGameControllerTests : SceneTests {
 	}
 
 	[Fact]
+	public void TheKeyMarksTheRightAnswer () {
+		Assert.Equal ("Tolstoy", RightAnswerTo ("Who wrote 'War and Peace'?", Load<HardCoreGameController>));
+		Assert.Equal ("4", RightAnswerTo ("How much is 2 * 2 / 2 * 2", Load<HardCoreGameController>));
+		Assert.Equal ("51", RightAnswerTo ("How much is 34% of 150?", Load<HardCoreGameController>));
+	}
+
+	[Fact]
 	public void TheTimeLimitShrinksByTwoDownToSixAndStays () {
 		HardCoreGameController game = Load<HardCoreGameController> ();
 		List<string> limits = new List<string> ();

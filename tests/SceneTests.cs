@@ -58,6 +58,24 @@ public abstract class SceneTests : IDisposable {
 		return Right (game) % 4 + 1;
 	}
 
+	/// <summary>
+	/// Deals games until one shows that question; the text of the answer its key marks right, or
+	/// null when none did.
+	/// </summary>
+	protected static string RightAnswerTo (string question, Func<MonoBehaviour> deal) {
+		for (int tries = 0; tries < 5000; tries++) {
+			MonoBehaviour game = deal ();
+			if (Text (game, "QuestionText").text == question) {
+				return Text (game, "Answer" + Right (game) + "Text").text;
+			}
+		}
+		return null;
+	}
+
+	static Text Text (MonoBehaviour game, string field) {
+		return (Text)game.GetType ().GetField (field).GetValue (game);
+	}
+
 	protected static Button Button (MonoBehaviour game, int answer) {
 		return (Button)game.GetType ().GetField ("Answer" + answer + "Button").GetValue (game);
 	}
