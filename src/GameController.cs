@@ -1545,19 +1545,18 @@ public class GameController : MonoBehaviour {
 		trueAnswer = ta [i];
 	}
 	/// <summary>
-	/// Level 11 pool, prize 500000. Here the arrays are sized with the literal 4, not q.Length, so
-	/// adding a question means changing all six sizes.
+	/// Level 11 pool, prize 500000. Same layout and rules as Level1.
 	/// </summary>
 	void Level11(){
 		LeftMoneyText.text = "$250 000";
 		MiddleMoneyText.text = "$500 000";
 		RightMoneyText.text = "$1 000 000";
 		string[] q = new string[4];
-		string[] a1 = new string[4];
-		string[] a2 = new string[4];
-		string[] a3 = new string[4];
-		string[] a4 = new string[4];
-		int[] ta = new int[4];
+		string[] a1 = new string[q.Length];
+		string[] a2 = new string[q.Length];
+		string[] a3 = new string[q.Length];
+		string[] a4 = new string[q.Length];
+		int[] ta = new int[q.Length];
 		q[0] = "What does 'tying the knot' mean for a couple?";
 		a1[0] = "Buying a House";
 		a2[0] = "Marriage"; 
