@@ -26,7 +26,7 @@ public class HardCoreGameController : MonoBehaviour {
 	int level = 1;
 	bool timeChange = true;
 	float time = 31;
-	float timeNow = 31;
+	float timeLimit = 31;
 	int pointsPlus = 1;
 	int points;
 	AudioSource audioSource;
@@ -1051,13 +1051,13 @@ public class HardCoreGameController : MonoBehaviour {
 		// Each correct answer removes 2 s until the limit drops below 8, and from then on the
 		// limit is fixed at 6. Starting from 31, the sequence is 29, 27, ... 9, 7, and then 6 for
 		// every later question.
-		if (timeNow >= 8) {
-		    timeNow -= 2;
+		if (timeLimit >= 8) {
+		    timeLimit -= 2;
 		} else {
-			timeNow = 6;
+			timeLimit = 6;
 		} 
 		// Resets the running countdown to the new, shorter limit.
-		time = timeNow;
+		time = timeLimit;
 		points += 1;
 	}
 
